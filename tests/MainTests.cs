@@ -92,6 +92,19 @@ namespace TordeNix.Tests
         }
 
         [Fact]
+        public void ButtonsHighlightWhileHoveredAndGoBackOnLeave()
+        {
+            foreach (var name in PlayButtons.Concat(new[] { "play_button", "Settings_button", "Info", "selver" }))
+            {
+                var button = Find<Button>(name);
+                Raise(button, "OnMouseHover", EventArgs.Empty);
+                Assert.Equal(ColorTranslator.FromHtml("#3B486F").ToArgb(), button.BackColor.ToArgb());
+                Raise(button, "OnMouseLeave", EventArgs.Empty);
+                Assert.Equal(ColorTranslator.FromHtml("#30355A").ToArgb(), button.BackColor.ToArgb());
+            }
+        }
+
+        [Fact]
         public void PickingAVersionShowsOnlyItsPlayButton()
         {
             PickVersion("1.12.2");
