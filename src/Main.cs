@@ -136,6 +136,7 @@ namespace TordeNix
                 // The quoted form goes back into last_user, so on the next load the box shows the
                 // quotes, and saving again wraps them a second time: "\"\"Steve_Jobs\"\"".
                 Properties.Settings.Default.last_user = str;
+                Properties.Settings.Default.Save();
                 writer.WriteLine(str);
             }
         }
@@ -157,6 +158,7 @@ namespace TordeNix
                     string srt = "\"" + username_box.Text + "\"";
                     string str = srt.Replace(" ", "_");
                     Properties.Settings.Default.last_user = str;
+                    Properties.Settings.Default.Save();
                     writer.WriteLine(str);
                 }
             }

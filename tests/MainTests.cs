@@ -131,6 +131,20 @@ namespace TordeNix.Tests
         }
 
         [Fact]
+        public void SavedUsernameIsInTheBoxAtTheNextStart()
+        {
+            var name = "Alex " + Guid.NewGuid().ToString("N");
+            Click("Settings_button");
+            Find<TextBox>("username_box").Text = name;
+            Click("SetUser");
+            Properties.Settings.Default.Reload();
+            using (var next = Shown())
+            {
+                Assert.Equal("\"" + name.Replace(" ", "_") + "\"", Find<TextBox>(next, "username_box").Text);
+            }
+        }
+
+        [Fact]
         public void InfoPageShowsTheTextFromTheResources()
         {
             Click("Info");
