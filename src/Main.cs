@@ -131,10 +131,12 @@ namespace TordeNix
             {
                 // Quotes are added before spaces are replaced, so "Steve Jobs" is stored as
                 // "\"Steve_Jobs\"" with the quotes kept in the saved setting too.
-                string srt = "\"" + username_box.Text + "\"";
+                // Quotes already in the box, as restored from last_user, are trimmed first, so
+                // saving the same name again keeps one pair.
+                string srt = "\"" + username_box.Text.Trim('"') + "\"";
                 string str = srt.Replace(" ", "_");
                 // The quoted form goes back into last_user, so on the next load the box shows the
-                // quotes, and saving again wraps them a second time: "\"\"Steve_Jobs\"\"".
+                // quotes.
                 Properties.Settings.Default.last_user = str;
                 Properties.Settings.Default.Save();
                 writer.WriteLine(str);
@@ -155,7 +157,7 @@ namespace TordeNix
                 // changes.
                 using (StreamWriter writer = new StreamWriter("user.name"))
                 {
-                    string srt = "\"" + username_box.Text + "\"";
+                    string srt = "\"" + username_box.Text.Trim('"') + "\"";
                     string str = srt.Replace(" ", "_");
                     Properties.Settings.Default.last_user = str;
                     Properties.Settings.Default.Save();

@@ -140,7 +140,16 @@ namespace TordeNix.Tests
             Properties.Settings.Default.Reload();
             using (var next = Shown())
             {
-                Assert.Equal("\"" + name.Replace(" ", "_") + "\"", Find<TextBox>(next, "username_box").Text);
+                var saved = "\"" + name.Replace(" ", "_") + "\"";
+                var box = Find<TextBox>(next, "username_box");
+                Assert.Equal(saved, box.Text);
+
+                // Saving the restored name again keeps one pair of quotes.
+                Find<Button>(next, "Settings_button").PerformClick();
+                Find<Button>(next, "SetUser").PerformClick();
+                Assert.Equal(saved, Properties.Settings.Default.last_user);
+                Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { saved }, File.ReadAllLines("user.name"));
             }
         }
 
