@@ -143,7 +143,7 @@ namespace TordeNix
             this.play_button.UseVisualStyleBackColor = false;
             this.play_button.Click += new System.EventHandler(this.play_button_Click);
             this.play_button.MouseLeave += new System.EventHandler(this.play_button_MouseLeave);
-            this.play_button.MouseHover += new System.EventHandler(this.play_text_MouseHover);
+            this.play_button.MouseHover += new System.EventHandler(this.play_button_MouseHover);
             // 
             // play_panel
             // 

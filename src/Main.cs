@@ -43,7 +43,7 @@ namespace TordeNix
         /// Hover colour and leave colour must match the sidebar shade set in Form1_Load, or the
         /// button stays highlighted after the mouse leaves.
         /// </summary>
-        private void play_text_MouseHover(object sender, EventArgs e)
+        private void play_button_MouseHover(object sender, EventArgs e)
         {
             play_button.BackColor = ColorTranslator.FromHtml("#3B486F");
         }
