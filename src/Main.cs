@@ -133,13 +133,13 @@ namespace TordeNix
                 // "\"Steve_Jobs\"" with the quotes kept in the saved setting too.
                 // Quotes already in the box, as restored from last_user, are trimmed first, so
                 // saving the same name again keeps one pair.
-                string srt = "\"" + username_box.Text.Trim('"') + "\"";
-                string str = srt.Replace(" ", "_");
+                string quoted = "\"" + username_box.Text.Trim('"') + "\"";
+                string username = quoted.Replace(" ", "_");
                 // The quoted form goes back into last_user, so on the next load the box shows the
                 // quotes.
-                Properties.Settings.Default.last_user = str;
+                Properties.Settings.Default.last_user = username;
                 Properties.Settings.Default.Save();
-                writer.WriteLine(str);
+                writer.WriteLine(username);
             }
         }
 
@@ -157,11 +157,11 @@ namespace TordeNix
                 // changes.
                 using (StreamWriter writer = new StreamWriter("user.name"))
                 {
-                    string srt = "\"" + username_box.Text.Trim('"') + "\"";
-                    string str = srt.Replace(" ", "_");
-                    Properties.Settings.Default.last_user = str;
+                    string quoted = "\"" + username_box.Text.Trim('"') + "\"";
+                    string username = quoted.Replace(" ", "_");
+                    Properties.Settings.Default.last_user = username;
                     Properties.Settings.Default.Save();
-                    writer.WriteLine(str);
+                    writer.WriteLine(username);
                 }
             }
         }
