@@ -6,7 +6,7 @@ using System.IO;
 
 namespace TordeNix
 {
-        public partial class Main : Form
+    public partial class Main : Form
     {
         public Main()
         {
